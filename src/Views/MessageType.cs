@@ -1,0 +1,7 @@
+namespace CopyMouseAndKeys.Views
+{
+    public enum MessageType
+    {
+        提示
+    }
+}
